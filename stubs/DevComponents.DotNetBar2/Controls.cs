@@ -108,24 +108,31 @@ namespace DevComponents.DotNetBar
     public class BalloonTip : ToolTip
     {
         private readonly Dictionary<Control, string> _captions = new Dictionary<Control, string>();
+        private readonly Dictionary<Control, string> _texts = new Dictionary<Control, string>();
 
         public BalloonTip()
         {
-            Popup += (sender, e) =>
-            {
-                string caption;
-                ToolTipTitle = _captions.TryGetValue(e.AssociatedControl, out caption) ? caption : "";
-            };
+            ShowAlways = true;
         }
 
         public void SetBalloonCaption(Control control, string caption)
         {
             _captions[control] = caption;
+            ShowTip(control);
         }
 
         public void SetBalloonText(Control control, string text)
         {
-            SetToolTip(control, text);
+            _texts[control] = text;
+            ShowTip(control);
+        }
+
+        private void ShowTip(Control control)
+        {
+            string caption, text;
+            _captions.TryGetValue(control, out caption);
+            _texts.TryGetValue(control, out text);
+            SetToolTip(control, string.IsNullOrEmpty(caption) ? text : caption + Environment.NewLine + text);
         }
     }
 
