@@ -13,7 +13,6 @@ namespace DevComponents.DotNetBar
         public ToolStripItemCollection SubItems => DropDownItems;
         /// <summary>A separator line stands before the item in its menu.</summary>
         public bool BeginGroup { get; set; }
-        public bool GlobalItem { get; set; }
 
         protected override void OnDropDownShow(System.EventArgs e)
         {
@@ -65,6 +64,7 @@ namespace DevComponents.DotNetBar
     public class SuperTabItem : BaseItem
     {
         public Control AttachedControl { get; set; }
+        public bool GlobalItem { get; set; }
         public eItemAlignment TextAlignment { get; set; }
 
         protected override void OnClick(System.EventArgs e)
