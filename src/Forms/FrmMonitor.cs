@@ -54,13 +54,13 @@ namespace DeadHash.Forms
 
         private void btiOpenDirectory_Click(object sender, EventArgs e)
         {
-            // Resetting the title first keeps repeated picks from appending one path after
-            // another.
-            Text = @"DeadHash - Folder Monitor";
             using (var fbd = new FolderBrowserDialog())
             {
                 if (fbd.ShowDialog() != DialogResult.OK) return;
                 fswMonitor.Path = fbd.SelectedPath;
+                // Resetting the title first keeps repeated picks from appending one path after
+                // another; a cancelled pick keeps the folder that is still watched.
+                Text = @"DeadHash - Folder Monitor";
                 Text = Text + @" - " + fbd.SelectedPath;
             }
         }
@@ -274,6 +274,7 @@ namespace DeadHash.Forms
             btiStop = new ButtonItem();
             btiSubDirectories = new ButtonItem();
             fswMonitor = new FileSystemWatcher();
+            components.Add(fswMonitor);
             msbStatus = new MetroStatusBar();
             lblInfo = new LabelItem();
             lblStatus = new LabelItem();

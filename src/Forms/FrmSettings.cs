@@ -156,6 +156,7 @@ namespace DeadHash.Forms
 				Properties.Settings.Default.MonitorColorCoded = chbMonitorColorCoded.Checked;
 				Properties.Settings.Default.FormGridLines = chbGridLines.Checked;
 				Properties.Settings.Default.ShowFileDetails = chbFileDetails.Checked;
+				Properties.Settings.Default.ListViewCheckBoxes = chbCheckBoxes.Checked;
 				Properties.Settings.Default.ShowNewsStartup = chbNews.Checked;
 				Properties.Settings.Default.ThemeColor = cpbTheme.SelectedColor;
 
